@@ -163,6 +163,14 @@ public class RecipesManager : MonoBehaviour
 
     public bool AddRitualQuantity (int ID, int Ammount)
     {
+        if (OnRitualQuantities.ContainsKey (ID))
+        {
+            OnRitualQuantities[ID] += Ammount;
+        }
+        else
+        {
+            OnRitualQuantities.Add (ID, Ammount);
+        }
         return true;
     }
 
