@@ -88,7 +88,7 @@ while ((Line = Console.ReadLine ()) != null)
             Console.WriteLine (Known ? LanguageWizard.GetGameText (Enum.Parse<Google2u.Game.rowIds> (Words[1])) : "no such text");
             break;
         case "ask 0":
-            Box.EnableBox (Line, () => Console.WriteLine ("answered yes"), () => Console.WriteLine ("answered no"),
+            Box.EnableBox (LanguageWizard.GetGameText (Google2u.Game.rowIds.str_confirm), () => Console.WriteLine ("answered yes"), () => Console.WriteLine ("answered no"),
                 LanguageWizard.GetGameText (Google2u.Game.rowIds.str_yes), LanguageWizard.GetGameText (Google2u.Game.rowIds.str_no));
             Console.WriteLine (Box.TextBox.text + " [" + Box.Confirmlabel.text + "] [" + Box.Negatelabel.text + "]");
             break;

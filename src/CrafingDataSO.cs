@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using UnityEngine.Events;
 
@@ -77,7 +78,7 @@ public class ChichenMergeData
         /// Insert as much as neccesary recipe
         Recipe = iRow._Recipe.ToArray ();
         /// Default quantity of each to create the recipe
-        Quantities = new int[] { 1, 1 };
+        Quantities = Enumerable.Repeat (1, Recipe.Length).ToArray ();
         /// Created ID
         ID = iRow._ID;
         /// The default quantity for the final recipe

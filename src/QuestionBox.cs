@@ -20,9 +20,7 @@ public class QuestionBox : MonoBehaviour
     /// <param name="NoAction"> Called when player taps no</param>
     public void EnableBox (string Question, Action iYesAction, Action iNoAction, string ConfirmText, string NegateText)
     {
-        // The main text always shows the localized confirm row. Only the two button labels come
-        // from the arguments.
-        TextBox.text = LanguageWizard.GetGameText (Google2u.Game.rowIds.str_confirm);
+        TextBox.text = Question;
         Confirmlabel.text = ConfirmText;
         Negatelabel.text = NegateText;
         // Any callbacks left from an earlier question are dropped first, so one box reused for

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 public class RecipesManager : MonoBehaviour
@@ -329,8 +330,8 @@ public class RecipesManager : MonoBehaviour
             /// The result go in order as specified and fill the recipe dictionary based in the ID of the result
             Google2u.Book_2Row _row = Google2u.Book_2.Instance.GetRow ((Google2u.Book_2.rowIds) i);
 
-            // Built the same way as book one, with quantities fixed at 1 and 1.
-            ChichenMergeData _recipe = new ChichenMergeData (_row._Recipe.ToArray (), new int[] { 1, 1 }, _row._ID, _row._Name_Result);
+            // Built the same way as book one, with a quantity of 1 for each ingredient.
+            ChichenMergeData _recipe = new ChichenMergeData (_row._Recipe.ToArray (), Enumerable.Repeat (1, _row._Recipe.Count).ToArray (), _row._ID, _row._Name_Result);
             AddToRecipeDictionary (_recipe.ID, _recipe.Recipe, _recipe.Quantities);
 
             IngredientPair Pair = new IngredientPair ();
@@ -370,8 +371,8 @@ public class RecipesManager : MonoBehaviour
             /// The result go in order as specified and fill the recipe dictionary based in the ID of the result
             Google2u.Book_3Row _row = Google2u.Book_3.Instance.GetRow ((Google2u.Book_3.rowIds) i);
 
-            // Built the same way as book one, with quantities fixed at 1 and 1.
-            ChichenMergeData _recipe = new ChichenMergeData (_row._Recipe.ToArray (), new int[] { 1, 1 }, _row._ID, _row._Name_Result);
+            // Built the same way as book one, with a quantity of 1 for each ingredient.
+            ChichenMergeData _recipe = new ChichenMergeData (_row._Recipe.ToArray (), Enumerable.Repeat (1, _row._Recipe.Count).ToArray (), _row._ID, _row._Name_Result);
             AddToRecipeDictionary (_recipe.ID, _recipe.Recipe, _recipe.Quantities);
 
             IngredientPair Pair = new IngredientPair ();

@@ -66,6 +66,7 @@ public class SceneTests
         Load<RecipesManager> (iRecipes => iRecipes.IngredientsManager = Room);
         Assert.Equal (Books.Book_2, RecipesManager.currentBook);
         Assert.Equal ("Lamp", Recipes.TryGetPairData (new[] { 11, 12 }).ResultName);
+        Assert.Empty (Recipes.GetRecipeByID (11).Value);
     }
 
     [Fact]
@@ -77,6 +78,9 @@ public class SceneTests
         Assert.Null (RecipesManager.GetMergeDataByID (99));
         Assert.Empty (Recipes.GetRecipeByID (99).Key);
         Assert.Empty (Recipes.GetRecipeByID (99).Value);
+        // One quantity for each ingredient: none for Water, two for Lava.
+        Assert.Empty (Recipes.GetRecipeByID (1).Value);
+        Assert.Equal (new[] { 1, 1 }, Recipes.GetRecipeByID (7).Value);
         // Water is in Sea twice, Steam and Mud once each.
         Assert.Equal (4, RecipesManager.GetIDLengt (1));
         Assert.Equal (0, RecipesManager.GetIDLengt (7));
@@ -119,7 +123,7 @@ public class SceneTests
         }, false);
         string Answer = string.Empty;
         Box.EnableBox ("Leave?", () => Answer += "yes", () => Answer += "no", "Sure", "Never");
-        Assert.Equal (new[] { LanguageWizard.GetGameText (Game.rowIds.str_confirm), "Sure", "Never" }, new[] { Box.TextBox.text, Box.Confirmlabel.text, Box.Negatelabel.text });
+        Assert.Equal (new[] { "Leave?", "Sure", "Never" }, new[] { Box.TextBox.text, Box.Confirmlabel.text, Box.Negatelabel.text });
         Assert.True (Box.gameObject.activeSelf);
         Box.CallYesAction ();
         Assert.False (Box.gameObject.activeSelf);
