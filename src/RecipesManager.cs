@@ -263,18 +263,18 @@ public class RecipesManager : MonoBehaviour
         /// Sort the tableData array from low to large values, so the check of Recipe is never affected.
         int[] sortedData = QuickSort.quicksort (tableData, 0, tableData.Length - 1);
 
-        string name1 = string.Empty;
+        string mergeKey = string.Empty;
         // Join the sorted IDs together to form a key
         for (int i = 0 ; i < sortedData.Length ; i += 1)
         {
-            if (name1 != string.Empty)
+            if (mergeKey != string.Empty)
             {
-                name1 += "_";
+                mergeKey += "_";
             }
-            name1 += sortedData[i].ToString ();
+            mergeKey += sortedData[i].ToString ();
         }
         // An unknown combination returns null.
-        return (mergeData.ContainsKey (name1)) ? mergeData[name1] : null;
+        return (mergeData.ContainsKey (mergeKey)) ? mergeData[mergeKey] : null;
     }
 
     private void GenerateBookOneData ()
