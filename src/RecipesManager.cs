@@ -144,9 +144,7 @@ public class RecipesManager : MonoBehaviour
     {
         if (recipesDictionary.ContainsKey (ID))
         {
-            int[] iA = recipesDictionary[ID].Key;
-            int[] iB = recipesDictionary[ID].Value;
-            return new KeyValuePair<int[], int[]> (iA, iB);
+            return recipesDictionary[ID];
         }
         else
         {
